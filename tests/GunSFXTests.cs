@@ -3,9 +3,9 @@ using UnityEngine;
 [TestClass]
 public class GunSFXTests
 {
-    ParticleEmitter emitter = new();
-    ParticleSystem system = new();
-    GunSFX gun;
+    private ParticleEmitter emitter = new();
+    private ParticleSystem system = new();
+    private GunSFX gun;
     public GunSFXTests() { gun = new GunSFX { children = { emitter, system } }; gun.SendMessage("Awake"); }
     [TestMethod]
     public void EmitMovesToShotPointAndFires()
